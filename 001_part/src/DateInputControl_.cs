@@ -62,7 +62,7 @@ namespace CustomInputControls
             set { SetValue(ParsedDateProperty, value); }
         }
 
-        public readonly DependencyProperty ParsedDateProperty =
+        public static readonly DependencyProperty ParsedDateProperty =
             DependencyProperty.Register(
                 "ParsedDate",
                 typeof(System.DateTime),

@@ -71,7 +71,7 @@ namespace CustomInputControls
             set { SetValue(ParsedTimeProperty, value); }
         }
 
-        public readonly DependencyProperty ParsedTimeProperty =
+        public static readonly DependencyProperty ParsedTimeProperty =
             DependencyProperty.Register(
                 "ParsedTime",
                 typeof(TimeSpan),

@@ -5,6 +5,485 @@ namespace SQLjobSchedulerWebGUI.SchedWS {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SQLjob", Namespace="http://tempuri.org/")]
+    public partial class SQLjob : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string job_idField;
+        
+        private string nameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string job_id {
+            get {
+                return this.job_idField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.job_idField, value) != true)) {
+                    this.job_idField = value;
+                    this.RaisePropertyChanged("job_id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.nameField, value) != true)) {
+                    this.nameField = value;
+                    this.RaisePropertyChanged("name");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SQLschedule", Namespace="http://tempuri.org/")]
+    public partial class SQLschedule : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int schedule_idField;
+        
+        private string nameField;
+        
+        private bool enabledField;
+        
+        private int freq_typeField;
+        
+        private int active_start_dateField;
+        
+        private int active_start_timeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int schedule_id {
+            get {
+                return this.schedule_idField;
+            }
+            set {
+                if ((this.schedule_idField.Equals(value) != true)) {
+                    this.schedule_idField = value;
+                    this.RaisePropertyChanged("schedule_id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.nameField, value) != true)) {
+                    this.nameField = value;
+                    this.RaisePropertyChanged("name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public bool enabled {
+            get {
+                return this.enabledField;
+            }
+            set {
+                if ((this.enabledField.Equals(value) != true)) {
+                    this.enabledField = value;
+                    this.RaisePropertyChanged("enabled");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public int freq_type {
+            get {
+                return this.freq_typeField;
+            }
+            set {
+                if ((this.freq_typeField.Equals(value) != true)) {
+                    this.freq_typeField = value;
+                    this.RaisePropertyChanged("freq_type");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public int active_start_date {
+            get {
+                return this.active_start_dateField;
+            }
+            set {
+                if ((this.active_start_dateField.Equals(value) != true)) {
+                    this.active_start_dateField = value;
+                    this.RaisePropertyChanged("active_start_date");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public int active_start_time {
+            get {
+                return this.active_start_timeField;
+            }
+            set {
+                if ((this.active_start_timeField.Equals(value) != true)) {
+                    this.active_start_timeField = value;
+                    this.RaisePropertyChanged("active_start_time");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="SchedWS.SQLjobSchedulerWSSoap")]
+    public interface SQLjobSchedulerWSSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LoadSQLjobs", ReplyAction="*")]
+        System.IAsyncResult BeginLoadSQLjobs(SQLjobSchedulerWebGUI.SchedWS.LoadSQLjobsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SQLjobSchedulerWebGUI.SchedWS.LoadSQLjobsResponse EndLoadSQLjobs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LoadSQLschedules", ReplyAction="*")]
+        System.IAsyncResult BeginLoadSQLschedules(SQLjobSchedulerWebGUI.SchedWS.LoadSQLschedulesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SQLjobSchedulerWebGUI.SchedWS.LoadSQLschedulesResponse EndLoadSQLschedules(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/CreateSQLschedule", ReplyAction="*")]
+        System.IAsyncResult BeginCreateSQLschedule(SQLjobSchedulerWebGUI.SchedWS.CreateSQLscheduleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SQLjobSchedulerWebGUI.SchedWS.CreateSQLscheduleResponse EndCreateSQLschedule(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateSQLschedule", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateSQLschedule(SQLjobSchedulerWebGUI.SchedWS.UpdateSQLscheduleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SQLjobSchedulerWebGUI.SchedWS.UpdateSQLscheduleResponse EndUpdateSQLschedule(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteSQLschedule", ReplyAction="*")]
+        System.IAsyncResult BeginDeleteSQLschedule(SQLjobSchedulerWebGUI.SchedWS.DeleteSQLscheduleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SQLjobSchedulerWebGUI.SchedWS.DeleteSQLscheduleResponse EndDeleteSQLschedule(System.IAsyncResult result);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadSQLjobsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSQLjobs", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.LoadSQLjobsRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoadSQLjobsRequestBody {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadSQLjobsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSQLjobsResponse", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.LoadSQLjobsResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoadSQLjobsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLjob> LoadSQLjobsResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadSQLschedulesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSQLschedules", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.LoadSQLschedulesRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoadSQLschedulesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string JobID;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadSQLschedulesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSQLschedulesResponse", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.LoadSQLschedulesResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoadSQLschedulesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLschedule> LoadSQLschedulesResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateSQLscheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateSQLschedule", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.CreateSQLscheduleRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateSQLscheduleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string JobID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public SQLjobSchedulerWebGUI.SchedWS.SQLschedule Schedule;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateSQLscheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateSQLscheduleResponse", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.CreateSQLscheduleResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateSQLscheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int CreateSQLscheduleResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UpdateSQLscheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateSQLschedule", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.UpdateSQLscheduleRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class UpdateSQLscheduleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.SQLschedule Schedule;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UpdateSQLscheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateSQLscheduleResponse", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.UpdateSQLscheduleResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class UpdateSQLscheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int UpdateSQLscheduleResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteSQLscheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteSQLschedule", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.DeleteSQLscheduleRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class DeleteSQLscheduleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string JobID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int ScheduleID;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteSQLscheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteSQLscheduleResponse", Namespace="http://tempuri.org/", Order=0)]
+        public SQLjobSchedulerWebGUI.SchedWS.DeleteSQLscheduleResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class DeleteSQLscheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int DeleteSQLscheduleResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class LoadSQLjobsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LoadSQLjobsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLjob> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLjob>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class LoadSQLschedulesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LoadSQLschedulesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLschedule> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<SQLjobSchedulerWebGUI.SchedWS.SQLschedule>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class CreateSQLscheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CreateSQLscheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class UpdateSQLscheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdateSQLscheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class DeleteSQLscheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeleteSQLscheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public class SQLjobSchedulerWSSoapClient : System.ServiceModel.ClientBase<SQLjobSchedulerWebGUI.SchedWS.SQLjobSchedulerWSSoap>, SQLjobSchedulerWebGUI.SchedWS.SQLjobSchedulerWSSoap {
         
@@ -53,6 +532,7 @@ namespace SQLjobSchedulerWebGUI.SchedWS {
         public SQLjobSchedulerWSSoapClient() {
         }
         
+#if !NETCOREAPP
         public SQLjobSchedulerWSSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -64,6 +544,7 @@ namespace SQLjobSchedulerWebGUI.SchedWS {
         public SQLjobSchedulerWSSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public SQLjobSchedulerWSSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
