@@ -109,7 +109,7 @@ namespace CustomInputControls
             else if (e.Key == Key.Delete || e.Key == Key.Space)
             {
                 int curPos = this.SelectionStart;
-                if (this.SelectionStart > 0)
+                if (this.SelectionStart > 0 && curPos < this.MaxLength)
                 {
                     this.Text = this.Text.Substring(0, curPos) + " " + this.Text.Substring(curPos + 1);
                     this.SelectionStart = curPos;
@@ -121,7 +121,7 @@ namespace CustomInputControls
                 }
                 else if (this.SelectionStart == this.MaxLength)
                 {
-                    this.Text = this.Text.Substring(0, curPos) + " ";
+                    this.Text = this.Text.Substring(0, curPos - 1) + " ";
                     this.SelectionStart = curPos;
                 }
 

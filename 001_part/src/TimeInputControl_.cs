@@ -155,7 +155,7 @@ namespace CustomInputControls
             else if (e.Key == Key.Delete)
             {
                 int curPos = this.SelectionStart;
-                if (this.SelectionStart > 0)
+                if (this.SelectionStart > 0 && curPos < this.MaxLength)
                 {
                     this.Text = this.Text.Substring(0, curPos) + "0" + this.Text.Substring(curPos + 1);
                     this.SelectionStart = curPos;
@@ -167,7 +167,7 @@ namespace CustomInputControls
                 }
                 else if (this.SelectionStart == this.MaxLength)
                 {
-                    this.Text = this.Text.Substring(0, curPos) + "0";
+                    this.Text = this.Text.Substring(0, curPos - 1) + "0";
                     this.SelectionStart = curPos;
                 }
 

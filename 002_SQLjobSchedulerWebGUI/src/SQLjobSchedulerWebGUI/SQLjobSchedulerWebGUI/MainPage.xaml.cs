@@ -49,12 +49,22 @@ namespace SQLjobSchedulerWebGUI
 
         void ws_LoadSQLschedulesCompleted(object sender, LoadSQLschedulesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SQLschedules = e.Result;
             lstSchedules.ItemsSource = SQLschedules;
         }
 
         void ws_LoadSQLjobsCompleted(object sender, LoadSQLjobsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SQLjobs = e.Result;
             cmbJobs.ItemsSource = SQLjobs;
         }
