@@ -12,7 +12,7 @@ builder.Services.AddSoapCore();
 
 var app = builder.Build();
 var webRoot = new PhysicalFileProvider(Path.GetFullPath(Path.Combine(builder.Environment.ContentRootPath,
-    builder.Configuration["WebRoot"] ?? "../../002_SQLjobSchedulerWebGUI/src/SQLjobSchedulerWebGUI/SQLjobSchedulerWebGUI.Web")));
+    builder.Configuration["WebRoot"] ?? "../../SQLjobSchedulerWebGUI/SQLjobSchedulerWebGUI.Web")));
 app.UseDefaultFiles(new DefaultFilesOptions { FileProvider = webRoot });
 app.UseStaticFiles(new StaticFileOptions { FileProvider = webRoot });
 ((IApplicationBuilder)app).UseSoapEndpoint<SQLjobSchedulerWS>(options =>
