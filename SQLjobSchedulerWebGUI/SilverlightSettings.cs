@@ -76,7 +76,7 @@ namespace SQLjobSchedulerWebGUI
             {
                 IEnumerable<XElement> settingQuery =
                                      from keyValue in
-                                     SettingsXML.Element("configuration").Element("appSettings").Elements("add").Cast<XElement>()
+                                     SettingsXML.Element("configuration").Element("appSettings").Elements("add")
                                      where keyValue.Attribute("key").Value.ToLower() == SettingName.ToLower()
                                      select keyValue;
 
@@ -95,7 +95,7 @@ namespace SQLjobSchedulerWebGUI
         {
             IEnumerable<SettingsItem> settingsQuery =
                                  from keyValue in
-                                 SettingsXML.Element("configuration").Element("appSettings").Elements("add").Cast<XElement>()
+                                 SettingsXML.Element("configuration").Element("appSettings").Elements("add")
                                  select new SettingsItem(keyValue.Attribute("key").Value, keyValue.Attribute("value").Value);
 
             List<SettingsItem> FinalQuery = new List<SettingsItem>();
